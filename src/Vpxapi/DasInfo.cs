@@ -2,7 +2,6 @@ namespace Vpxapi {
    using System;
    using Vmomi;
    using VirtualInfrastructure;
-   using VI.Utils;
 /**
  * @object(tag="DasInfo")
  */ [SerializableAttribute, VmodlVersion("vpxapi.version.version1")]

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Vmomi;
 
-using VirtualInfrastructure = VirtualInfrastructure.Common.VirtualInfrastructure;
 
 namespace Vpxapi {
    // High-availability settings for a cluster. Every member is tagged OptionalAttribute and starts

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Vmomi;
 
-using VirtualInfrastructure = VirtualInfrastructure.Common.VirtualInfrastructure;
 
 namespace Vpxapi {
    // Extends Cluster.DasVmConfigInfo with a configuration file URL and an optional snapshot path.

@@ -2,7 +2,6 @@ namespace Vpxapi
 {
    using System;
    using Vmomi;
-   using System.ComponentModel;
    using VirtualInfrastructure;
 
    /// <summary>

@@ -137,7 +137,7 @@ namespace VISoap.Support
             map.AddTypeMap(typeof (HttpNfcAddResult), "VpxapiHttpNfcAddResult");
             // The fault type follows the same flattening rule: Fault.NotAuthenticated becomes
             // "VpxapiFaultNotAuthenticated".
-            map.AddTypeMap(typeof (Fault.NotAuthenticated), "VpxapiFaultNotAuthenticated");
+            map.AddTypeMap(typeof (Vpxapi.Fault.NotAuthenticated), "VpxapiFaultNotAuthenticated");
         }
 
         /// <summary>

@@ -2,52 +2,6 @@
 using System;
 using System.Collections.Generic;
 
-using Vmomi.Migration;
-using Vmomi.Host;
-using Vmomi.Event;
-using Vmomi.Vim.ManagedEntity;
-using Vmomi.VirtualMachine;
-using Vmomi.Dvs.DistributedVirtualPort;
-using Vmomi.Dvs.HostDistributedVirtualSwitchManager;
-using Vmomi.Resource;
-using Vmomi.Event.EventEx;
-using Vmomi.Host.Vsan;
-using Vmomi.Task.TaskInfo;
-using Vmomi.PerformanceManager;
-using Vmomi.Profile.Profile;
-using Vmomi.ProfileEngine.ProfileManager;
-using Vmomi.ComConfigLib.ConfigManager;
-using Vmomi.HealthUpdate.HealthUpdateManager;
-using Vmomi.DataService.DataService;
-using Vmomi.DataService.DataService.Connection;
-using Vmomi.Dr.DailyTaskData;
-using Vmomi.Dr.DrAgentStatus;
-using Evteto.Storage.DataServiceManager;
-using Vmomi.Esx.Settings.Profile.FileBackedProfileData;
-using Vmomi.Esx.Upgrade;
-using Vmomi.Vm.Device;
-using Vmomi.HbrM2M.MigrationInfo;
-using Vmomi.HbrM2M.DataTransferService;
-using Vmomi.Policy;
-using Vmomi.VmDir.VmDir;
-using Vmomi.VsanUpgradeSystemEx.VsanUpgradeSystem;
-using Vmomi.DataService.Replication;
-using Vmomi.ServiceContent;
-using Vmomi.Host.Service;
-using Vmomi.DataService.DataServiceConnection.DatastoreHostMapping;
-using Vmomi.Crx.CrxNotification;
-using Vmomi.ClusterComputeResource;
-using Vmomi.LoginServicesManager.ActionResult;
-using Vmomi.LoginServicesManager.ActionResult.DomainResult;
-using Vmomi.Cluster.ClusterAdvanced;
-using Vmomi.Sms.SmsAlarmHistoryDataProvider;
-using Vmomi.Drs.DrsTargetHostUtilization;
-using Vmomi.AdminDelegate.DataRecoveryConfigSpec;
-using Vpxapi;
-using HostProfileUtils;
-using Vim.Utils;
-using InternalVim.Utils;
-using Vmomi;
 
 namespace VmomiSupport.Reflection {
    public partial class ReflectorMapVpxapiObjects : VirtualInfrastructure.IReflectorDefinition {

@@ -2,19 +2,9 @@ namespace VmomiSupport.Reflection
 {
    using System;
    using System.Collections.Generic;
-   using Vim = Vmomi.Vim;
-   using Host = Vmomi.Host;
-   using Vpx = Vmomi.Vpx;
-   using Vpxapi = Vpxapi;
-   using Xml = System.Xml;
-   using ServerObject = VirtualInfrastructure.ServerObject;
-   using SoapContext = VirtualInfrastructure.SoapContext;
    using IReflectorDefinition = VirtualInfrastructure.IReflectorDefinition;
    using IReflector = VirtualInfrastructure.IReflector;
    using ReflectorFieldInfo = VirtualInfrastructure.ReflectorFieldInfo;
-   using ReflectorEnumValueInfo = VirtualInfrastructure.ReflectorEnumValueInfo;
-   using ReflectorManagedMethodInfo = VirtualInfrastructure.ReflectorManagedMethodInfo;
-   using ReflectorParameterInfo = VirtualInfrastructure.ReflectorParameterInfo;
 
    public partial class ReflectorMapVpxapiObjects : IReflectorDefinition
    {

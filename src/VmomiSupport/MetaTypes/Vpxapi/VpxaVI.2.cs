@@ -923,13 +923,9 @@ namespace VmomiSupport.MetaTypes.Vpxapi {
       }
     }
     
-    /// <summary>
-    /// MethodFault is referenced without a namespace, like ExtendedQuickStats, so it must resolve
-    /// from this namespace.
-    /// </summary>
-    public MethodFault Fault {
+    public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
       get {
-        return new MethodFault(_Provider, _Path + _Resolver + "fault");
+        return new VmomiSupport.MetaTypes.Vmomi.MethodFault(_Provider, _Path + _Resolver + "fault");
       }
     }
     

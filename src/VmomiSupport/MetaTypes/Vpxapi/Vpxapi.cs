@@ -369,6 +369,69 @@ namespace VmomiSupport.MetaTypes.Vpxapi {
         /// <summary><para>Corresponding to method <c>GetService</c>.</para></summary>
         public static readonly VirtualInfrastructure.MethodName GetService = null;
 
+        /// <summary><para>Corresponding to method <c>MarkFT</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName MarkFT = null;
+
+        /// <summary><para>Corresponding to method <c>MarkFTdone</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName MarkFTdone = null;
+
+        /// <summary><para>Corresponding to method <c>SetVMotionSourceHost</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName SetVMotionSourceHost = null;
+
+        /// <summary><para>Corresponding to method <c>SetVMotionDestHost</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName SetVMotionDestHost = null;
+
+        /// <summary><para>Corresponding to method <c>CheckForAam</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName CheckForAam = null;
+
+        /// <summary><para>Corresponding to method <c>LoadAamAndStartVMAP</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName LoadAamAndStartVMAP = null;
+
+        /// <summary><para>Corresponding to method <c>EnableDAS</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName EnableDAS = null;
+
+        /// <summary><para>Corresponding to method <c>ListDasPrimaries</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName ListDasPrimaries = null;
+
+        /// <summary><para>Corresponding to method <c>AddNodeToDAS</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName AddNodeToDAS = null;
+
+        /// <summary><para>Corresponding to method <c>RemoveNodeFromDAS</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName RemoveNodeFromDAS = null;
+
+        /// <summary><para>Corresponding to method <c>SetHostCompatList</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName SetHostCompatList = null;
+
+        /// <summary><para>Corresponding to method <c>GetLicenseManager</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName GetLicenseManager = null;
+
+        /// <summary><para>Corresponding to method <c>CreateResourcePool</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName CreateResourcePool = null;
+
+        /// <summary><para>Corresponding to method <c>UpdateResourcePoolConfig</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName UpdateResourcePoolConfig = null;
+
+        /// <summary><para>Corresponding to method <c>RenameResourcePool</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName RenameResourcePool = null;
+
+        /// <summary><para>Corresponding to method <c>DestroyResourcePool</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName DestroyResourcePool = null;
+
+        /// <summary><para>Corresponding to method <c>MoveIntoResourcePool</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName MoveIntoResourcePool = null;
+
+        /// <summary><para>Corresponding to method <c>SetDasSuspendedState</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName SetDasSuspendedState = null;
+
+        /// <summary><para>Corresponding to method <c>TpmRequestIdentity</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName TpmRequestIdentity = null;
+
+        /// <summary><para>Corresponding to method <c>TpmVerifyCredential</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName TpmVerifyCredential = null;
+
+        /// <summary><para>Corresponding to method <c>TpmGenerateReport</c>.</para></summary>
+        public static readonly VirtualInfrastructure.MethodName TpmGenerateReport = null;
+
         /// <summary>
         /// The fields above start as null and are assigned only here, which C# allows for static
         /// readonly fields in a static constructor. The field initializers, including MirroredType,
@@ -500,6 +563,27 @@ namespace VmomiSupport.MetaTypes.Vpxapi {
             QueryIORMConfigOption = mnp["QueryIORMConfigOption", "QueryIORMConfigOption"];
             GetUserDirectory = mnp["GetUserDirectory", "GetUserDirectory"];
             GetService = mnp["GetService", "GetService"];
+            MarkFT = mnp["MarkFT", "markFT"];
+            MarkFTdone = mnp["MarkFTdone", "markFTdone"];
+            SetVMotionSourceHost = mnp["SetVMotionSourceHost", "setVMotionSourceHost"];
+            SetVMotionDestHost = mnp["SetVMotionDestHost", "setVMotionDestHost"];
+            CheckForAam = mnp["CheckForAam", "CheckForAam"];
+            LoadAamAndStartVMAP = mnp["LoadAamAndStartVMAP", "LoadAamAndStartVMAP"];
+            EnableDAS = mnp["EnableDAS", "enableDAS"];
+            ListDasPrimaries = mnp["ListDasPrimaries", "listDasPrimaries"];
+            AddNodeToDAS = mnp["AddNodeToDAS", "addNodeToDAS"];
+            RemoveNodeFromDAS = mnp["RemoveNodeFromDAS", "RemoveNodeFromDAS"];
+            SetHostCompatList = mnp["SetHostCompatList", "setHostCompatList"];
+            GetLicenseManager = mnp["GetLicenseManager", "getLicenseManager"];
+            CreateResourcePool = mnp["CreateResourcePool", "createResourcePool"];
+            UpdateResourcePoolConfig = mnp["UpdateResourcePoolConfig", "updateResourcePoolConfig"];
+            RenameResourcePool = mnp["RenameResourcePool", "renameResourcePool"];
+            DestroyResourcePool = mnp["DestroyResourcePool", "destroyResourcePool"];
+            MoveIntoResourcePool = mnp["MoveIntoResourcePool", "moveIntoResourcePool"];
+            SetDasSuspendedState = mnp["SetDasSuspendedState", "setDasSuspendedState"];
+            TpmRequestIdentity = mnp["TpmRequestIdentity", "tpmRequestIdentity"];
+            TpmVerifyCredential = mnp["TpmVerifyCredential", "tpmVerifyCredential"];
+            TpmGenerateReport = mnp["TpmGenerateReport", "tpmGenerateReport"];
         }
         /// <summary>
         /// Each accessor pairs the inherited _Provider with a longer _Path when it builds a child,
