@@ -32,6 +32,7 @@ namespace VirtualInfrastructure
       }
 
       public int Length { get { return mItems.Count; } }
+      public object this[int index] { get { return mItems[index]; } }
 
       protected internal object GetElement(int index) { return mItems[index]; }
       protected internal void Append(object item) { mItems.Add(item); }

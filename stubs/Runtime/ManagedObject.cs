@@ -83,10 +83,13 @@ namespace VirtualInfrastructure
 
       public string Id { get; private set; }
 
-      /// <summary>Obtains the object of the given type and id on the agent at the address.</summary>
+      /// <summary>
+      /// Obtains the object of the given type and id on the agent at the address; with no address,
+      /// a reference that makes no calls.
+      /// </summary>
       public static ManagedObject Get(Type type, string id, string address)
       {
-         return Create(type, id, new Connection(address));
+         return Create(type, id, address == null ? null : new Connection(address));
       }
 
       internal static ManagedObject Create(Type type, string id, Connection connection)
