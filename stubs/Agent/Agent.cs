@@ -113,19 +113,20 @@ namespace AgentStandIn
          Cookie session = ctx.Request.Cookies["vpxa_session"];
          bool loggedIn = session != null && mSessions.Contains(session.Value);
          if (call.Operation == Wire.PropertyGet) {
-            if (!loggedIn) {
-               throw new Vpxapi.Fault.NotAuthenticated("not logged in");
-            }
             string path = (string)call.Args["path"];
             MethodInfo getter = typeof(Vpxapi.VpxaService).GetMethods().First(m =>
                m.GetCustomAttribute<PropertyAccessorAttribute>()?.PropertyName == path);
             Calls.Add(new Call { Operation = getter.Name, WireOperation = call.Operation, Args = call.Args });
+            if (!loggedIn) {
+               throw new Vpxapi.Fault.NotAuthenticated("not logged in");
+            }
             return mWire.WriteReply(call.Operation, Empty(getter.ReturnType));
          }
          MethodName op = mWire.Operation(call.Operation);
          if (op == null) {
             throw new RuntimeFault("unknown operation " + call.Operation);
          }
+         Calls.Add(new Call { Operation = op.ClrName, WireOperation = call.Operation, Args = call.Args });
          if (op.ClrName == "Login") {
             if ((string)call.Args["userName"] != User || (string)call.Args["password"] != Password) {
                throw new Vpxapi.Fault.NotAuthenticated("wrong user name or password");
@@ -138,7 +139,6 @@ namespace AgentStandIn
          }
          ParameterInfo[] ps = op.Method.GetParameters();
          object[] args = ps.Select(p => call.Args.TryGetValue(p.Name, out object v) ? v : null).ToArray();
-         Calls.Add(new Call { Operation = op.ClrName, WireOperation = call.Operation, Args = call.Args });
          CheckReferences(ps, args);
          MethodInfo keep = GetType().GetMethod(op.ClrName, BindingFlags.NonPublic | BindingFlags.Instance);
          object result = keep != null ? keep.Invoke(this, args) : Empty(op.Method.ReturnType);

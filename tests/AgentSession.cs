@@ -1,0 +1,34 @@
+using System;
+using AgentStandIn;
+using VirtualInfrastructure;
+
+namespace Vpxapi.Tests
+{
+   /// <summary>An agent stand-in on a free loopback port and a proxy for it, logged in or not.</summary>
+   public sealed class AgentSession : IDisposable
+   {
+      public AgentSession(bool login = true)
+      {
+         Agent = new Agent(0, "vpxuser", "secret");
+         Agent.Start();
+         Vpxa = (VpxaService)ManagedObject.Get(typeof(VpxaService), "vpxa", Agent.Url);
+         if (login) {
+            Vpxa.Login("vpxuser", "secret", 443, "127.0.0.1");
+         }
+      }
+
+      public Agent Agent { get; }
+      public VpxaService Vpxa { get; }
+
+      /// <summary>The arguments of the last call that arrived.</summary>
+      public object Arg(string name)
+      {
+         return Agent.Calls[Agent.Calls.Count - 1].Args[name];
+      }
+
+      public void Dispose()
+      {
+         Agent.Dispose();
+      }
+   }
+}
