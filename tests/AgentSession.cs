@@ -26,6 +26,19 @@ namespace Vpxapi.Tests
          return Agent.Calls[Agent.Calls.Count - 1].Args[name];
       }
 
+      /// <summary>Registers a machine at the path and gives its id.</summary>
+      public int Register(string path)
+      {
+         Vpxa.RegisterVm(path, null, null, false);
+         return Vpxa.GetVmidFromCfgPath(path);
+      }
+
+      /// <summary>A reference to an object the agent keeps, by type and id.</summary>
+      public static T Ref<T>(string id) where T : ManagedObject
+      {
+         return (T)ManagedObject.Get(typeof(T), id, null);
+      }
+
       public void Dispose()
       {
          Agent.Dispose();

@@ -35,7 +35,7 @@ namespace VirtualInfrastructure
       public object this[int index] { get { return mItems[index]; } }
 
       protected internal object GetElement(int index) { return mItems[index]; }
-      protected internal void Append(object item) { mItems.Add(item); }
+      public void Append(object item) { mItems.Add(item); }
       protected void Insert(int index, object item) { mItems.Insert(index, item); }
       protected void Remove(object item) { mItems.RemoveAll(o => Equals(o, item)); }
    }
