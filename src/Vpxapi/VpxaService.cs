@@ -394,6 +394,17 @@ namespace Vpxapi
               };
               InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RestoreAdminPermissions, a);
       }
+      public void RestoreAdminPermissions(Vmomi.AuthorizationManager.PermissionArray permission,[OptionalAttribute]
+          System.String vimuser)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)permission,
+                            (Object)vimuser
+              };
+              InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RestoreAdminPermissions, a);
+      }
       [AsyncAttribute]
       public MethodInvocation
                  RestoreAdminPermissions(Vmomi.AuthorizationManager.PermissionArray permission,MethodInvocationReturnHandler h)
@@ -402,6 +413,19 @@ namespace Vpxapi
               a = new object[]
               {
                             (Object)permission
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RestoreAdminPermissions, a);
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 RestoreAdminPermissions(Vmomi.AuthorizationManager.PermissionArray permission,[OptionalAttribute]
+          System.String vimuser,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)permission,
+                            (Object)vimuser
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RestoreAdminPermissions, a);
       }
@@ -1653,6 +1677,38 @@ namespace Vpxapi
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.QueryPerformanceStatistics, a);
       }
+
+      /// <summary>
+      /// This is the batched form tagged version7, and it takes one spec array in place of the
+      /// many separate filter arguments used by QueryPerformanceStatistics.
+      /// </summary>
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+          public Vmomi.PerformanceManager.EntityMetricBaseArray QueryBatchPerformanceStatistics(Vpxapi.VpxaStatsQuerySpecArray querySpec,System.DateTime serverTime)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)querySpec,
+                            (Object)serverTime
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.QueryBatchPerformanceStatistics, a);
+			  return (Vmomi.PerformanceManager.EntityMetricBaseArray)o;
+      }
+      [AsyncAttribute]
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+      public MethodInvocation
+                 QueryBatchPerformanceStatistics(Vpxapi.VpxaStatsQuerySpecArray querySpec,System.DateTime serverTime,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)querySpec,
+                            (Object)serverTime
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.QueryBatchPerformanceStatistics, a);
+      }
+
       /// <summary>
       /// Unlike QueryPerformanceStatistics, beginTime is required here. interval is a plain int and
       /// always sent.
@@ -2017,6 +2073,21 @@ namespace Vpxapi
               o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveAllSnapshots, a);
 			  return (Vmomi.Task)o;
       }
+      public Vmomi.Task RemoveAllSnapshots(int vmid,[OptionalAttribute]
+          VirtualInfrastructure.StringArray disksToConsolidate,[OptionalAttribute]
+          System.Nullable<System.Boolean> consolidate)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)disksToConsolidate,
+                            (Object)consolidate
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveAllSnapshots, a);
+			  return (Vmomi.Task)o;
+      }
       [AsyncAttribute]
       public MethodInvocation
                  RemoveAllSnapshots(int vmid,[OptionalAttribute]
@@ -2027,6 +2098,21 @@ namespace Vpxapi
               {
                             (Object)vmid,
                             (Object)disksToConsolidate
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveAllSnapshots, a);
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 RemoveAllSnapshots(int vmid,[OptionalAttribute]
+          VirtualInfrastructure.StringArray disksToConsolidate,[OptionalAttribute]
+          System.Nullable<System.Boolean> consolidate,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)disksToConsolidate,
+                            (Object)consolidate
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveAllSnapshots, a);
       }
@@ -2112,6 +2198,23 @@ namespace Vpxapi
               o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveSnapshot, a);
 			  return (Vmomi.Task)o;
       }
+      public Vmomi.Task RemoveSnapshot(int vmid,System.Boolean removeChildren,Vmomi.Vm.Snapshot snapshot,[OptionalAttribute]
+          VirtualInfrastructure.StringArray disksToConsolidate,[OptionalAttribute]
+          System.Nullable<System.Boolean> consolidate)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)removeChildren,
+                            (Object)snapshot,
+                            (Object)disksToConsolidate,
+                            (Object)consolidate
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveSnapshot, a);
+			  return (Vmomi.Task)o;
+      }
       [AsyncAttribute]
       public MethodInvocation
                  RemoveSnapshot(int vmid,System.Boolean removeChildren,Vmomi.Vm.Snapshot snapshot,[OptionalAttribute]
@@ -2124,6 +2227,23 @@ namespace Vpxapi
                             (Object)removeChildren,
                             (Object)snapshot,
                             (Object)disksToConsolidate
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveSnapshot, a);
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 RemoveSnapshot(int vmid,System.Boolean removeChildren,Vmomi.Vm.Snapshot snapshot,[OptionalAttribute]
+          VirtualInfrastructure.StringArray disksToConsolidate,[OptionalAttribute]
+          System.Nullable<System.Boolean> consolidate,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)removeChildren,
+                            (Object)snapshot,
+                            (Object)disksToConsolidate,
+                            (Object)consolidate
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.RemoveSnapshot, a);
       }
@@ -2194,6 +2314,32 @@ namespace Vpxapi
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.CreateLinkedClone, a);
       }
+
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+          public System.Boolean IsNativeSnapshotCapable(int vmid)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)vmid
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.IsNativeSnapshotCapable, a);
+			  return (System.Boolean)o;
+      }
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+      [AsyncAttribute]
+      public MethodInvocation
+                 IsNativeSnapshotCapable(int vmid,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)vmid
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.IsNativeSnapshotCapable, a);
+      }
+
       /// <summary>
       /// Single vmid, returns a Task.
       /// </summary>
@@ -2282,6 +2428,32 @@ namespace Vpxapi
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.Delete, a);
       }
+
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+          public System.Boolean IsNativeCloneCapable(System.String url)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)url
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.IsNativeCloneCapable, a);
+			  return (System.Boolean)o;
+      }
+      [AsyncAttribute]
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+      public MethodInvocation
+                 IsNativeCloneCapable(System.String url,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)url
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.IsNativeCloneCapable, a);
+      }
+
       /// <summary>
       /// Obtained through a method call with no arguments, not a property read.
       /// </summary>
@@ -3014,6 +3186,74 @@ namespace Vpxapi
               };
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.InflateVirtualDisk, a);
       }
+      public Vmomi.Task CreateVirtualDisk(System.String name,Vmomi.VirtualDiskManager.VirtualDiskSpec diskSpec)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)name,
+                            (Object)diskSpec
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.CreateVirtualDisk, a);
+			  return (Vmomi.Task)o;
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 CreateVirtualDisk(System.String name,Vmomi.VirtualDiskManager.VirtualDiskSpec diskSpec,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)name,
+                            (Object)diskSpec
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.CreateVirtualDisk, a);
+      }
+      public System.String QueryVirtualDiskUuid(System.String name)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)name
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.QueryVirtualDiskUuid, a);
+			  return (System.String)o;
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 QueryVirtualDiskUuid(System.String name,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)name
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.QueryVirtualDiskUuid, a);
+      }
+      public void SetVirtualDiskUuid(System.String name,System.String uuid)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)name,
+                            (Object)uuid
+              };
+              InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.SetVirtualDiskUuid, a);
+      }
+      [AsyncAttribute]
+      public MethodInvocation
+                 SetVirtualDiskUuid(System.String name,System.String uuid,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)name,
+                            (Object)uuid
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.SetVirtualDiskUuid, a);
+      }
       /// <summary>
       /// Takes an IntArray, so several ids go in one call.
       /// </summary>
@@ -3348,6 +3588,37 @@ namespace Vpxapi
               object[] a;
               a = new object[]{};
               return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.FetchQuickStats, a);
+      }
+
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+          public System.String GetVmScreenshot(int vmid,[OptionalAttribute]
+          Vmomi.Vm.Snapshot snapshot,System.String options)
+      {
+              object[] a;
+              object o;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)snapshot,
+                            (Object)options
+              };
+              o = InvokeMethod(VmomiSupport.MetaTypes.Vpxapi.VpxaService.GetVmScreenshot, a);
+			  return (System.String)o;
+      }
+      [AsyncAttribute]
+      [VmodlVersionAttribute("vpxapi.version.version7")]
+      public MethodInvocation
+                 GetVmScreenshot(int vmid,[OptionalAttribute]
+          Vmomi.Vm.Snapshot snapshot,System.String options,MethodInvocationReturnHandler h)
+      {
+              object[] a;
+              a = new object[]
+              {
+                            (Object)vmid,
+                            (Object)snapshot,
+                            (Object)options
+              };
+              return InvokeMethod(h, VmomiSupport.MetaTypes.Vpxapi.VpxaService.GetVmScreenshot, a);
       }
 
       /// <summary>

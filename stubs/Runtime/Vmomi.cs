@@ -113,6 +113,7 @@ namespace Vmomi
    public static class VirtualDiskManager
    {
       [Serializable] public class ReparentSpecArray : ArrayObject { }
+      [Serializable] public class VirtualDiskSpec : DynamicData { }
    }
 
    /// <summary>Host types; a class, because the library writes Host.X with only "using Vmomi;".</summary>

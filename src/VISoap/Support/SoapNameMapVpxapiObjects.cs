@@ -58,6 +58,7 @@ namespace VISoap.Support
             map.AddTypeMap(typeof (HostCompatibilityList), "VpxapiHostCompatibilityList");
             map.AddTypeMap(typeof (VmCompatibility), "VpxapiVmCompatibility");
             map.AddTypeMap(typeof (NameInfo), "VpxapiNameInfo");
+            map.AddTypeMap(typeof (DrsInfo), "VpxapiDrsInfo");
             map.AddTypeMap(typeof (DasCommunicationFault), "VpxapiDasCommunicationFault");
             map.AddTypeMap(typeof (DasConfigIntFault), "VpxapiDasConfigIntFault");
             map.AddTypeMap(typeof (DasConfigIntWarning), "VpxapiDasConfigIntWarning");
@@ -71,6 +72,9 @@ namespace VISoap.Support
             map.AddTypeMap(typeof (DasInfo.DasEvent.DasEventType), "VpxapiDasInfoDasEventDasEventType");
             map.AddTypeMap(typeof (DasInfo.NodeState), "VpxapiDasInfoNodeState");
             map.AddTypeMap(typeof (CopySpec), "VpxapiCopySpec");
+            map.AddTypeMap(typeof (DvsStatusUpdate), "VpxapiDvsStatusUpdate");
+            map.AddTypeMap(typeof (DvsAsyncUpdate), "VpxapiDvsAsyncUpdate");
+            map.AddTypeMap(typeof (DvportStateUpdate), "VpxapiDvportStateUpdate");
             map.AddTypeMap(typeof (DvsInfo), "VpxapiDvsInfo");
             map.AddTypeMap(typeof (RekeySpec), "VpxapiRekeySpec");
             map.AddTypeMap(typeof (PortRekeySpec), "VpxapiPortRekeySpec");
@@ -135,6 +139,10 @@ namespace VISoap.Support
             map.AddTypeMap(typeof (HttpNfcAddParams), "VpxapiHttpNfcAddParams");
             map.AddTypeMap(typeof (HttpNfcDeviceAddResult), "VpxapiHttpNfcDeviceAddResult");
             map.AddTypeMap(typeof (HttpNfcAddResult), "VpxapiHttpNfcAddResult");
+            map.AddTypeMap(typeof (StatsSpec), "VpxapiStatsSpec");
+            map.AddTypeMap(typeof (QuickStatsSpec), "VpxapiQuickStatsSpec");
+            map.AddTypeMap(typeof (VpxaStatsQuerySpec), "VpxapiVpxaStatsQuerySpec");
+            map.AddTypeMap(typeof (ExtendedQuickStats), "VpxapiExtendedQuickStats");
             // The fault type follows the same flattening rule: Fault.NotAuthenticated becomes
             // "VpxapiFaultNotAuthenticated".
             map.AddTypeMap(typeof (Vpxapi.Fault.NotAuthenticated), "VpxapiFaultNotAuthenticated");
@@ -217,6 +225,7 @@ namespace VISoap.Support
             map.AddMethod("Vpxapi.VpxaService.DownloadFileHttp", "DownloadFileHttpVpxa_Task");
             map.AddMethod("Vpxapi.VpxaService.UploadFileHttp", "UploadFileHttpVpxa_Task");
             map.AddMethod("Vpxapi.VpxaService.QueryPerformanceStatistics", "QueryPerformanceStatistics");
+            map.AddMethod("Vpxapi.VpxaService.QueryBatchPerformanceStatistics", "QueryBatchPerformanceStatisticsVpxa");
             map.AddMethod("Vpxapi.VpxaService.QuerySummaryStatistics", "QuerySummaryStatistics");
             map.AddMethod("Vpxapi.VpxaService.QueryRawDataFeed", "QueryRawDataFeed");
             map.AddMethod("Vpxapi.VpxaService.QueryAvailableMetric", "QueryAvailableMetric");
@@ -235,10 +244,13 @@ namespace VISoap.Support
             map.AddMethod("Vpxapi.VpxaService.RemoveSnapshot", "RemoveSnapshotVpxa_Task");
             map.AddMethod("Vpxapi.VpxaService.RenameSnapshot", "RenameSnapshotVpxa");
             map.AddMethod("Vpxapi.VpxaService.CreateLinkedClone", "CreateLinkedCloneVpxa_Task");
+            map.AddMethod("Vpxapi.VpxaService.IsNativeSnapshotCapable", "IsNativeSnapshotCapableVpxa");
             map.AddMethod("Vpxapi.VpxaService.CreateScreenshot", "CreateScreenshotVpxa_Task");
             map.AddMethod("Vpxapi.VpxaService.SearchDatastore", "SearchDatastoreVpxa");
             // Delete goes out as "DeleteFileVpxa", not "DeleteVpxa".
             map.AddMethod("Vpxapi.VpxaService.Delete", "DeleteFileVpxa");
+            // IsNativeCloneCapable goes out as "IsDatastoreNativeCloneCapableVpxa".
+            map.AddMethod("Vpxapi.VpxaService.IsNativeCloneCapable", "IsDatastoreNativeCloneCapableVpxa");
             map.AddMethod("Vpxapi.VpxaService.GetLicenseManager", "GetLicenseManager");
             // RetrievePermissionInfo goes out as "RetrieveHostPermissionInfo", with "Host" added
             // in the middle.
@@ -275,6 +287,9 @@ namespace VISoap.Support
             map.AddMethod("Vpxapi.VpxaService.DiskLeaseAllocateBlocks", "DiskLeaseAllocateBlocks");
             map.AddMethod("Vpxapi.VpxaService.DiskLeaseClearLazyZero", "DiskLeaseClearLazyZero");
             map.AddMethod("Vpxapi.VpxaService.InflateVirtualDisk", "VpxapiVpxaService_InflateVirtualDisk_Task");
+            map.AddMethod("Vpxapi.VpxaService.CreateVirtualDisk", "CreateVirtualDiskVpxa_Task");
+            map.AddMethod("Vpxapi.VpxaService.QueryVirtualDiskUuid", "QueryVirtualDiskUuidVpxa");
+            map.AddMethod("Vpxapi.VpxaService.SetVirtualDiskUuid", "SetVirtualDiskUuidVpxa");
             map.AddMethod("Vpxapi.VpxaService.RefreshSpaceUsageForVm", "RefreshSpaceUsageForVm");
             map.AddMethod("Vpxapi.VpxaService.SetDasSuspendedState", "SetDasSuspendedState");
             map.AddMethod("Vpxapi.VpxaService.TpmRequestIdentity", "TpmRequestIdentity");
@@ -288,6 +303,7 @@ namespace VISoap.Support
             map.AddMethod("Vpxapi.VpxaService.UpdateDVPortgroups", "UpdateDVPortgroups_Task");
             map.AddMethod("Vpxapi.VpxaService.UpdatePorts", "UpdatePorts_Task");
             map.AddMethod("Vpxapi.VpxaService.FetchQuickStats", "FetchQuickStats");
+            map.AddMethod("Vpxapi.VpxaService.GetVmScreenshot", "GetVmScreenshotVpxa");
             map.AddMethod("Vpxapi.VpxaService.ConfigureDatastoreIORMOnHost", "ConfigureDatastoreIORMVpxa");
             map.AddMethod("Vpxapi.VpxaService.QueryIORMConfigOption", "QueryIORMConfigOptionVpxa");
         }

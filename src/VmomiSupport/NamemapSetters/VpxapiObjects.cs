@@ -71,6 +71,7 @@ namespace VmomiSupport.NamemapSetters {
          methods["Vpxapi.VpxaService.RemoveNodeFromDAS"] = "vpxapi.VpxaService.RemoveNodeFromDAS";
          methods["Vpxapi.VpxaService.CreateLinkedClone"] = "vpxapi.VpxaService.CreateLinkedClone";
          methods["Vpxapi.VpxaService.Delete"] = "vpxapi.VpxaService.Delete";
+         methods["Vpxapi.VpxaService.IsNativeCloneCapable"] = "vpxapi.VpxaService.IsNativeCloneCapable";
          methods["Vpxapi.VpxaService.AcquireDiskManagerLease"] = "vpxapi.VpxaService.AcquireDiskManagerLease";
          // This and AcquireDiskManagerLease are separate wire methods, so each needs its own
          // entry.
@@ -83,6 +84,9 @@ namespace VmomiSupport.NamemapSetters {
          methods["Vpxapi.VpxaService.DiskLeaseAllocateBlocks"] = "vpxapi.VpxaService.DiskLeaseAllocateBlocks";
          methods["Vpxapi.VpxaService.DiskLeaseClearLazyZero"] = "vpxapi.VpxaService.DiskLeaseClearLazyZero";
          methods["Vpxapi.VpxaService.InflateVirtualDisk"] = "vpxapi.VpxaService.InflateVirtualDisk";
+         methods["Vpxapi.VpxaService.CreateVirtualDisk"] = "vpxapi.VpxaService.CreateVirtualDisk";
+         methods["Vpxapi.VpxaService.QueryVirtualDiskUuid"] = "vpxapi.VpxaService.QueryVirtualDiskUuid";
+         methods["Vpxapi.VpxaService.SetVirtualDiskUuid"] = "vpxapi.VpxaService.SetVirtualDiskUuid";
          methods["Vpxapi.VpxaService.CreateDvs"] = "vpxapi.VpxaService.CreateDvs";
          methods["Vpxapi.VpxaService.UpdateDvs"] = "vpxapi.VpxaService.UpdateDvs";
          methods["Vpxapi.VpxaService.DeleteDvs"] = "vpxapi.VpxaService.DeleteDvs";
@@ -90,6 +94,7 @@ namespace VmomiSupport.NamemapSetters {
          methods["Vpxapi.VpxaService.ForceADvsSync"] = "vpxapi.VpxaService.ForceADvsSync";
          methods["Vpxapi.VpxaService.UpdateDVPortgroups"] = "vpxapi.VpxaService.UpdateDVPortgroups";
          methods["Vpxapi.VpxaService.UpdatePorts"] = "vpxapi.VpxaService.UpdatePorts";
+         methods["Vpxapi.VpxaService.GetVmScreenshot"] = "vpxapi.VpxaService.GetVmScreenshot";
          methods["Vpxapi.VpxaService.ConfigureDatastoreIORMOnHost"] = "vpxapi.VpxaService.ConfigureDatastoreIORMOnHost";
          methods["Vpxapi.VpxaService.QueryIORMConfigOption"] = "vpxapi.VpxaService.QueryIORMConfigOption";
          // Nested types of the service use "+" in the key, as with other nested types.
@@ -98,6 +103,7 @@ namespace VmomiSupport.NamemapSetters {
          types["Vpxapi.HostCompatibilityList"] = "vpxapi.HostCompatibilityList";
          types["Vpxapi.VmCompatibility"] = "vpxapi.VmCompatibility";
          types["Vpxapi.NameInfo"] = "vpxapi.NameInfo";
+         types["Vpxapi.DrsInfo"] = "vpxapi.DrsInfo";
          types["Vpxapi.DasCommunicationFault"] = "vpxapi.DasCommunicationFault";
          types["Vpxapi.DasConfigIntFault"] = "vpxapi.DasConfigIntFault";
          types["Vpxapi.DasConfigIntWarning"] = "vpxapi.DasConfigIntWarning";
@@ -170,6 +176,9 @@ namespace VmomiSupport.NamemapSetters {
          // This entry is registered only in types. No value list is given for it here.
          types["Vpxapi.DasInfo+NodeState"] = "vpxapi.DasInfo.NodeState";
          types["Vpxapi.CopySpec"] = "vpxapi.CopySpec";
+         types["Vpxapi.DvsStatusUpdate"] = "vpxapi.DvsStatusUpdate";
+         types["Vpxapi.DvsAsyncUpdate"] = "vpxapi.DvsAsyncUpdate";
+         types["Vpxapi.DvportStateUpdate"] = "vpxapi.DvportStateUpdate";
          types["Vpxapi.DvsInfo"] = "vpxapi.DvsInfo";
          types["Vpxapi.RekeySpec"] = "vpxapi.RekeySpec";
          types["Vpxapi.PortRekeySpec"] = "vpxapi.PortRekeySpec";
@@ -238,6 +247,10 @@ namespace VmomiSupport.NamemapSetters {
          types["Vpxapi.HttpNfcAddParams"] = "vpxapi.HttpNfcAddParams";
          types["Vpxapi.HttpNfcDeviceAddResult"] = "vpxapi.HttpNfcDeviceAddResult";
          types["Vpxapi.HttpNfcAddResult"] = "vpxapi.HttpNfcAddResult";
+         types["Vpxapi.StatsSpec"] = "vpxapi.StatsSpec";
+         types["Vpxapi.QuickStatsSpec"] = "vpxapi.QuickStatsSpec";
+         types["Vpxapi.VpxaStatsQuerySpec"] = "vpxapi.VpxaStatsQuerySpec";
+         types["Vpxapi.ExtendedQuickStats"] = "vpxapi.ExtendedQuickStats";
          // Here "Fault" is a namespace segment, not a nested type. It is joined with "." in the
          // key and lowercased to "fault" in the value, so the "+"-to-"." rule alone does not
          // produce this name.
