@@ -550,6 +550,19 @@ namespace Vpxapi {
       }
       protected ResourcePoolChangeInfo mResourcePool;
       /// <summary>
+      /// Property vpxapi.ChangesInfo.dasInfo.
+      /// </summary>
+      [FilteredAs("dasInfo"), Optional]
+      public DasInfo DasInfo {
+         get {
+            return this.mDasInfo;
+         }
+         set {
+            this.mDasInfo = value;
+         }
+      }
+      protected DasInfo mDasInfo;
+      /// <summary>
       /// Property vpxapi.ChangesInfo.drsInfo.
       /// </summary>
       [VmodlVersionAttribute("vpxapi.version.version7"), FilteredAs("drsInfo"), Optional]
@@ -842,6 +855,19 @@ namespace Vpxapi {
          }
       }
       protected VmUpdateArray mVmUpdate;
+      /// <summary>
+      /// Property vpxapi.GenerationInfo.renameResPool.
+      /// </summary>
+      [FilteredAs("renameResPool"), Optional]
+      public ResourcePoolUpdateSpecArray RenameResPool {
+         get {
+            return this.mRenameResPool;
+         }
+         set {
+            this.mRenameResPool = value;
+         }
+      }
+      protected ResourcePoolUpdateSpecArray mRenameResPool;
       /// <summary>
       /// Property vpxapi.GenerationInfo.unregisterVmUrl.
       /// </summary>

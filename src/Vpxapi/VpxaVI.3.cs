@@ -17,9 +17,11 @@ namespace Vpxapi
         /// </summary>
         protected int mMasterGenNo = -1;
         protected int mVmOverheadGrowthLimit = -1;
+        protected bool? mShouldFlattenShares = null;
         protected AlarmConfigSpec mAlarmConfigSpec;
         protected DatastoreConfigSpec mDatastoreSpec;
         protected ResourcePoolSpec mResPoolSpec;
+        protected DasSpec mDasSpec;
         protected LicenseSpec mLicenseSpec;
         protected Vmomi.ComputeResource.ConfigSpec mCompResSpec;
         protected InternalCompResSpec mInternalCompResSpec;
@@ -55,6 +57,14 @@ namespace Vpxapi
         }
 
         [Optional]
+        [FilteredAs("shouldFlattenShares")]
+        public bool? ShouldFlattenShares
+        {
+            get { return mShouldFlattenShares; }
+            set { mShouldFlattenShares = value; }
+        }
+
+        [Optional]
         [FilteredAs("alarmConfigSpec")]
         public AlarmConfigSpec AlarmConfigSpec
         {
@@ -76,6 +86,14 @@ namespace Vpxapi
         {
             get { return mResPoolSpec; }
             set { mResPoolSpec = value; }
+        }
+
+        [Optional]
+        [FilteredAs("dasSpec")]
+        public DasSpec DasSpec
+        {
+            get { return mDasSpec; }
+            set { mDasSpec = value; }
         }
 
         [Optional]
@@ -517,6 +535,7 @@ namespace Vpxapi
         /// Like StaticMemoryOverhead, null here means the member is omitted, not that the id is 0.
         /// </summary>
         protected int? mEntityId = null;
+        protected bool mDasRestart;
         protected string mLocalFile = "";
         protected Vmomi.Vm.GuestInfo mGuestInfo;
         protected Vmomi.Vm.RuntimeInfo mRuntime;
@@ -639,6 +658,13 @@ namespace Vpxapi
         {
             get { return mEntityId; }
             set { mEntityId = value; }
+        }
+
+        [FilteredAs("dasRestart")]
+        public bool DasRestart
+        {
+            get { return mDasRestart; }
+            set { mDasRestart = value; }
         }
 
         [FilteredAs("localFile")]
