@@ -60,6 +60,13 @@ namespace VmomiSupport.MetaTypes.Vpxapi
                 return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + ("vmOverheadGrowthLimit"), typeof(int));
             }
         }
+        public VirtualInfrastructure.PropertyPath ShouldFlattenShares
+        {
+            get
+            {
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + ("shouldFlattenShares"), typeof(bool?));
+            }
+        }
         /// <summary>
         /// Returns a typed descriptor rather than a plain PropertyPath, so callers can keep
         /// navigating into its members. Each read builds a fresh object.
@@ -83,6 +90,13 @@ namespace VmomiSupport.MetaTypes.Vpxapi
             get
             {
                 return new VmomiSupport.MetaTypes.Vpxapi.ResourcePoolSpec(_Provider, _Path + _Resolver + ("resPoolSpec"));
+            }
+        }
+        public VmomiSupport.MetaTypes.Vpxapi.DasSpec DasSpec
+        {
+            get
+            {
+                return new VmomiSupport.MetaTypes.Vpxapi.DasSpec(_Provider, _Path + _Resolver + ("dasSpec"));
             }
         }
         public VmomiSupport.MetaTypes.Vpxapi.LicenseSpec LicenseSpec
@@ -470,6 +484,13 @@ private static System.Type MirroredType = typeof(global::Vpxapi.DeviceRuntime);
                 // Nullable, unlike vmid. A VmInfo without an entity id is a valid record for this
                 // path.
                 return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + ("entityId"), typeof(int?));
+            }
+        }
+        public VirtualInfrastructure.PropertyPath DasRestart
+        {
+            get
+            {
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + ("dasRestart"), typeof(bool));
             }
         }
         public VirtualInfrastructure.PropertyPath LocalFile

@@ -939,6 +939,14 @@ namespace VmomiSupport.MetaTypes.Vpxapi
          }
       }
 
+      public VmomiSupport.MetaTypes.Vpxapi.DasInfo     DasInfo
+      {
+         get
+         {
+             return new VmomiSupport.MetaTypes.Vpxapi.DasInfo(_Provider, _Path + _Resolver + "dasInfo");
+         }
+      }
+
       public VmomiSupport.MetaTypes.Vpxapi.DrsInfo     DrsInfo
       {
          get
@@ -1107,6 +1115,14 @@ namespace VmomiSupport.MetaTypes.Vpxapi
          get
          {
              return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vmUpdate", typeof(global::Vpxapi.VmUpdateArray));
+         }
+      }
+
+      public VirtualInfrastructure.PropertyPath     RenameResPool
+      {
+         get
+         {
+             return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "renameResPool", typeof(global::Vpxapi.ResourcePoolUpdateSpecArray));
          }
       }
 
