@@ -79,7 +79,7 @@ namespace VmomiSupport.Reflection {
       }
 
       /// <summary>
-      /// Registers Vpxapi.ChangesInfo: twenty name, getter and setter triples, then the object and
+      /// Registers Vpxapi.ChangesInfo: twenty-one name, getter and setter triples, then the object and
       /// array factories. The quoted strings are the field names the serializer matches, so
       /// renaming one breaks lookup by that name even though it still compiles.
       /// </summary>
@@ -89,9 +89,9 @@ namespace VmomiSupport.Reflection {
 
          Type objectType = typeof(Vpxapi.ChangesInfo);
 
-         // The list capacity of 20 equals the number of fields added below. Adding or removing a
+         // The list capacity of 21 equals the number of fields added below. Adding or removing a
          // field without changing it only costs a list resize.
-         fields = new List<VirtualInfrastructure.ReflectorFieldInfo>(20);
+         fields = new List<VirtualInfrastructure.ReflectorFieldInfo>(21);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("masterGenNo", Get41__MasterGenNo, Set41__MasterGenNo);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("masterSpecGenNo", Get41__MasterSpecGenNo, Set41__MasterSpecGenNo);
@@ -119,6 +119,8 @@ namespace VmomiSupport.Reflection {
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("refreshRate", Get41__RefreshRate, Set41__RefreshRate);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("resourcePool", Get41__ResourcePool, Set41__ResourcePool);
+         fields.Add(fieldInfo);
+         fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("dasInfo", Get41__DasInfo, Set41__DasInfo);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("drsInfo", Get41__DrsInfo, Set41__DrsInfo);
          fields.Add(fieldInfo);
@@ -270,6 +272,14 @@ namespace VmomiSupport.Reflection {
          ((Vpxapi.ChangesInfo)dst).ResourcePool = (Vpxapi.ResourcePoolChangeInfo)fieldValue;
       }
 
+      private static object Get41__DasInfo(object src) {
+         return ((Vpxapi.ChangesInfo)src).DasInfo;
+      }
+
+      private static void Set41__DasInfo(object dst, object fieldValue) {
+         ((Vpxapi.ChangesInfo)dst).DasInfo = (Vpxapi.DasInfo)fieldValue;
+      }
+
       private static object Get41__DrsInfo(object src) {
          return ((Vpxapi.ChangesInfo)src).DrsInfo;
       }
@@ -398,8 +408,8 @@ namespace VmomiSupport.Reflection {
 
          Type objectType = typeof(Vpxapi.GenerationInfo);
 
-         // Capacity 10 matches the ten fields added below.
-         fields = new List<VirtualInfrastructure.ReflectorFieldInfo>(10);
+         // Capacity 11 matches the eleven fields added below.
+         fields = new List<VirtualInfrastructure.ReflectorFieldInfo>(11);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("serverId", Get43__ServerId, Set43__ServerId);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("masterGenNo", Get43__MasterGenNo, Set43__MasterGenNo);
@@ -409,6 +419,8 @@ namespace VmomiSupport.Reflection {
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("vmid", Get43__Vmid, Set43__Vmid);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("vmUpdate", Get43__VmUpdate, Set43__VmUpdate);
+         fields.Add(fieldInfo);
+         fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("renameResPool", Get43__RenameResPool, Set43__RenameResPool);
          fields.Add(fieldInfo);
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("unregisterVmUrl", Get43__UnregisterVmUrl, Set43__UnregisterVmUrl);
          fields.Add(fieldInfo);
@@ -471,6 +483,14 @@ namespace VmomiSupport.Reflection {
 
       private static void Set43__VmUpdate(object dst, object fieldValue) {
          ((Vpxapi.GenerationInfo)dst).VmUpdate = (Vpxapi.VmUpdateArray)fieldValue;
+      }
+
+      private static object Get43__RenameResPool(object src) {
+         return ((Vpxapi.GenerationInfo)src).RenameResPool;
+      }
+
+      private static void Set43__RenameResPool(object dst, object fieldValue) {
+         ((Vpxapi.GenerationInfo)dst).RenameResPool = (Vpxapi.ResourcePoolUpdateSpecArray)fieldValue;
       }
 
       private static object Get43__UnregisterVmUrl(object src) {

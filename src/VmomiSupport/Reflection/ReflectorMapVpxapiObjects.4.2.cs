@@ -11,10 +11,10 @@ namespace VmomiSupport.Reflection {
          VirtualInfrastructure.ReflectorFieldInfo fieldInfo = null;
 
          Type type = typeof(Vpxapi.VpxaConfigSpec);
-         // The capacity matches the fourteen fields registered below. If a field is added or
+         // The capacity matches the sixteen fields registered below. If a field is added or
          // removed, update this number so the list does not have to grow.
          List<VirtualInfrastructure.ReflectorFieldInfo> fields =
-            new List<VirtualInfrastructure.ReflectorFieldInfo>(14);
+            new List<VirtualInfrastructure.ReflectorFieldInfo>(16);
 
          // Field 'MasterGenNo'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("masterGenNo",
@@ -25,6 +25,10 @@ namespace VmomiSupport.Reflection {
          // Field 'VmOverheadGrowthLimit'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("vmOverheadGrowthLimit",
             Get46__VmOverheadGrowthLimit, Set46__VmOverheadGrowthLimit);
+         fields.Add(fieldInfo);
+         // Field 'ShouldFlattenShares'
+         fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("shouldFlattenShares",
+            Get46__ShouldFlattenShares, Set46__ShouldFlattenShares);
          fields.Add(fieldInfo);
          // Field 'AlarmConfigSpec'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("alarmConfigSpec",
@@ -37,6 +41,10 @@ namespace VmomiSupport.Reflection {
          // Field 'ResPoolSpec'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("resPoolSpec",
             Get46__ResPoolSpec, Set46__ResPoolSpec);
+         fields.Add(fieldInfo);
+         // Field 'DasSpec'
+         fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("dasSpec",
+            Get46__DasSpec, Set46__DasSpec);
          fields.Add(fieldInfo);
          // Field 'LicenseSpec'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("licenseSpec",
@@ -109,6 +117,13 @@ namespace VmomiSupport.Reflection {
          ((Vpxapi.VpxaConfigSpec)dst).VmOverheadGrowthLimit = (int)fieldValue;
       }
 
+      private static object Get46__ShouldFlattenShares(object src) {
+         return ((Vpxapi.VpxaConfigSpec)src).ShouldFlattenShares;
+      }
+      private static void Set46__ShouldFlattenShares(object dst, object fieldValue) {
+         ((Vpxapi.VpxaConfigSpec)dst).ShouldFlattenShares = (System.Nullable<bool>)fieldValue;
+      }
+
       private static object Get46__AlarmConfigSpec(object src) {
          return ((Vpxapi.VpxaConfigSpec)src).AlarmConfigSpec;
       }
@@ -132,6 +147,13 @@ namespace VmomiSupport.Reflection {
       }
       private static void Set46__ResPoolSpec(object dst, object fieldValue) {
          ((Vpxapi.VpxaConfigSpec)dst).ResPoolSpec = (Vpxapi.ResourcePoolSpec)fieldValue;
+      }
+
+      private static object Get46__DasSpec(object src) {
+         return ((Vpxapi.VpxaConfigSpec)src).DasSpec;
+      }
+      private static void Set46__DasSpec(object dst, object fieldValue) {
+         ((Vpxapi.VpxaConfigSpec)dst).DasSpec = (Vpxapi.DasSpec)fieldValue;
       }
 
       private static object Get46__LicenseSpec(object src) {
@@ -382,10 +404,10 @@ namespace VmomiSupport.Reflection {
          VirtualInfrastructure.ReflectorFieldInfo fieldInfo = null;
 
          Type type = typeof(Vpxapi.VmInfo);
-         // The capacity of 25 matches the twenty-five fields registered for VmInfo, including
+         // The capacity of 26 matches the twenty-six fields registered for VmInfo, including
          // configIssue.
          List<VirtualInfrastructure.ReflectorFieldInfo> fields =
-            new List<VirtualInfrastructure.ReflectorFieldInfo>(25);
+            new List<VirtualInfrastructure.ReflectorFieldInfo>(26);
 
          // Field 'Name'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("name",
@@ -434,6 +456,10 @@ namespace VmomiSupport.Reflection {
          // Field 'EntityId'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("entityId",
             Get51__EntityId, Set51__EntityId);
+         fields.Add(fieldInfo);
+         // Field 'DasRestart'
+         fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("dasRestart",
+            Get51__DasRestart, Set51__DasRestart);
          fields.Add(fieldInfo);
          // Field '_LocalFile'
          fieldInfo = new VirtualInfrastructure.ReflectorFieldInfo("localFile",
@@ -592,6 +618,13 @@ namespace VmomiSupport.Reflection {
       /// </summary>
       private static void Set51__EntityId(object dst, object fieldValue) {
          ((Vpxapi.VmInfo)dst).EntityId = (Nullable<int>)fieldValue;
+      }
+
+      private static object Get51__DasRestart(object src) {
+         return ((Vpxapi.VmInfo)src).DasRestart;
+      }
+      private static void Set51__DasRestart(object dst, object fieldValue) {
+         ((Vpxapi.VmInfo)dst).DasRestart = (bool)fieldValue;
       }
 
       private static object Get51__LocalFile(object src) {
