@@ -10,7 +10,7 @@ public partial class ReflectorMapVpxapiObjects : VirtualInfrastructure.IReflecto
  }
  /// <summary>
  /// Each DefineN registers one data type, or only the array type of a nested enum. The order runs
- /// parents before their nested types, and Define99 and later are never called, so a new DefineN
+ /// parents before their nested types, and Define111 and later are never called, so a new DefineN
  /// must also be added to this list or its type stays unknown to the serializer.
  /// </summary>
  public void Define(VirtualInfrastructure.IReflector r) {
@@ -112,6 +112,18 @@ public partial class ReflectorMapVpxapiObjects : VirtualInfrastructure.IReflecto
   Define96(r);
   Define97(r);
   Define98(r);
+  Define99(r);
+  Define100(r);
+  Define101(r);
+  Define102(r);
+  Define103(r);
+  Define104(r);
+  Define105(r);
+  Define106(r);
+  Define107(r);
+  Define108(r);
+  Define109(r);
+  Define110(r);
  }
  /// <summary>
  /// This registers VmLayoutSpec's five fields, its constructor, and VmLayoutSpecArray. Its Disk
