@@ -17,7 +17,7 @@ namespace Vpxapi.Tests
          Assert.Equal(typeof(Vpxapi.HostCompatibilityList), name.Provider);
 
          Assert.Equal("disk.length", Meta.VmLayoutSpec.PropertyPath.Disk.Length.Path);
-         Assert.Equal("sslThumbprints.length", Meta.SSLThumbprintsSpec.PropertyPath.SslThumbprints.Length.Path);
+         Assert.Equal("dasSpec.hostVnic.length", Meta.VpxaConfigSpec.PropertyPath.DasSpec.HostVnic.Length.Path);
       }
    }
 }
