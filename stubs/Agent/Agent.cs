@@ -97,7 +97,7 @@ namespace AgentStandIn
             try {
                reply = Answer(mWire.ReadRequest(request), ctx);
             } catch (TargetInvocationException e) {
-               reply = mWire.WriteFault(e.InnerException);
+               reply = mWire.WriteFault(e.InnerException as MethodFault ?? new RuntimeFault(e.InnerException.Message));
             } catch (MethodFault e) {
                reply = mWire.WriteFault(e);
             }

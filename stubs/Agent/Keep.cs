@@ -24,8 +24,8 @@ namespace AgentStandIn
 
       private void Lease(ManagedObject lease)
       {
-         if (!Leases.Contains(lease.Id)) {
-            throw new RuntimeFault("no disk lease " + lease.Id);
+         if (lease == null || !Leases.Contains(lease.Id)) {
+            throw new RuntimeFault("no disk lease " + lease?.Id);
          }
       }
 
@@ -49,9 +49,9 @@ namespace AgentStandIn
 
       private Vm VmOf(Vmomi.Vm.Snapshot snapshot)
       {
-         Vm vm = Vms.Values.FirstOrDefault(v => v.Snapshots.ContainsKey(snapshot.Id));
+         Vm vm = Vms.Values.FirstOrDefault(v => snapshot != null && v.Snapshots.ContainsKey(snapshot.Id));
          if (vm == null) {
-            throw new RuntimeFault("no snapshot " + snapshot.Id);
+            throw new RuntimeFault("no snapshot " + snapshot?.Id);
          }
          return vm;
       }
@@ -275,6 +275,7 @@ namespace AgentStandIn
 
       private void ReleaseDiskLease(Vmomi.Host.DiskManager.Lease lease)
       {
+         Lease(lease);
          Leases.Remove(lease.Id);
       }
 

@@ -46,7 +46,7 @@ namespace VirtualInfrastructure
       public StringArray() { }
       public StringArray(int capacity) : base(capacity) { }
       public StringArray(string[] c) : base(c) { }
-      public string this[int index] { get { return (string)GetElement(index); } }
+      public new string this[int index] { get { return (string)GetElement(index); } }
       public void Append(string item) { Append((object)item); }
    }
 
@@ -56,7 +56,7 @@ namespace VirtualInfrastructure
       public IntArray() { }
       public IntArray(int capacity) : base(capacity) { }
       public IntArray(int[] c) : base(c) { }
-      public int this[int index] { get { return (int)GetElement(index); } }
+      public new int this[int index] { get { return (int)GetElement(index); } }
       public void Append(int item) { Append((object)item); }
    }
 
@@ -66,7 +66,7 @@ namespace VirtualInfrastructure
       public ShortArray() { }
       public ShortArray(int capacity) : base(capacity) { }
       public ShortArray(short[] c) : base(c) { }
-      public short this[int index] { get { return (short)GetElement(index); } }
+      public new short this[int index] { get { return (short)GetElement(index); } }
    }
 
    [Serializable]
@@ -75,7 +75,7 @@ namespace VirtualInfrastructure
       public LongArray() { }
       public LongArray(int capacity) : base(capacity) { }
       public LongArray(long[] c) : base(c) { }
-      public long this[int index] { get { return (long)GetElement(index); } }
+      public new long this[int index] { get { return (long)GetElement(index); } }
    }
 
    [Serializable]
@@ -84,7 +84,7 @@ namespace VirtualInfrastructure
       public SbyteArray() { }
       public SbyteArray(int capacity) : base(capacity) { }
       public SbyteArray(sbyte[] c) : base(c) { }
-      public sbyte this[int index] { get { return (sbyte)GetElement(index); } }
+      public new sbyte this[int index] { get { return (sbyte)GetElement(index); } }
    }
 
    /// <summary>A fault the agent reports; thrown in the caller.</summary>
