@@ -47,7 +47,6 @@ namespace VirtualInfrastructure
       public StringArray(int capacity) : base(capacity) { }
       public StringArray(string[] c) : base(c) { }
       public new string this[int index] { get { return (string)GetElement(index); } }
-      public void Append(string item) { Append((object)item); }
    }
 
    [Serializable]
@@ -57,7 +56,6 @@ namespace VirtualInfrastructure
       public IntArray(int capacity) : base(capacity) { }
       public IntArray(int[] c) : base(c) { }
       public new int this[int index] { get { return (int)GetElement(index); } }
-      public void Append(int item) { Append((object)item); }
    }
 
    [Serializable]

@@ -100,8 +100,6 @@ namespace VirtualInfrastructure
          return mo;
       }
 
-      internal Connection Connection { get { return mConnection; } }
-
       protected object InvokeMethod(MethodName m, object[] args)
       {
          Wire wire = Wire.For(GetType().Assembly);

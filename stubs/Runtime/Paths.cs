@@ -33,8 +33,6 @@ namespace VmomiSupport
          VirtualInfrastructure.ManagedObject mo = key as VirtualInfrastructure.ManagedObject;
          return "[\"" + (mo != null ? mo.Id : Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture)) + "\"]";
       }
-
-      public override string ToString() { return mPath; }
    }
 }
 
