@@ -28,6 +28,22 @@ namespace Vpxapi.Tests
             stats.Wait();
             Assert.IsType<HeartbeatStats>(stats.Result);
          }
+
+         CompResConfigIssue mismatch = CompResConfigIssue.NewInstance();
+         mismatch.Mismatch = VmomiSupport.MetaTypes.Vpxapi.VpxaConfigSpec.PropertyPath.VmOverheadGrowthLimit;
+         ResourceConfigIssue failed = ResourceConfigIssue.NewInstance();
+         failed.Method = VmomiSupport.MetaTypes.Vpxapi.VpxaService.Login;
+         ChangesInfo issues = ChangesInfo.NewInstance();
+         issues.ComputeResource = CompResChangeInfo.NewInstance();
+         issues.ComputeResource.ConfigIssue = new[] { mismatch };
+         issues.ResourcePool = ResourcePoolChangeInfo.NewInstance();
+         issues.ResourcePool.ConfigIssue = new[] { failed };
+         Wire wire = Wire.For(typeof(VpxaService).Assembly);
+         ChangesInfo back = (ChangesInfo)wire.Read(wire.Write("returnval", issues));
+         Assert.Equal("vmOverheadGrowthLimit", back.ComputeResource.ConfigIssue[0].Mismatch.Path);
+         MethodName method = back.ResourcePool.ConfigIssue[0].Method;
+         Assert.Equal("Vpxapi.VpxaService.Login", method.FullName);
+         Assert.Equal("login", method.WireName);
       }
 
       [Fact]

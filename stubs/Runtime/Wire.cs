@@ -44,6 +44,7 @@ namespace VirtualInfrastructure
       private readonly Dictionary<string, string> mMethods = new Dictionary<string, string>();
       private readonly Dictionary<string, string> mOperations = new Dictionary<string, string>();
       private readonly Dictionary<Type, Type> mArrayOf = new Dictionary<Type, Type>();
+      private readonly Dictionary<string, MethodName> mMethodNames = new Dictionary<string, MethodName>();
 
       public Reflector Reflector { get; } = new Reflector();
       public String2String VmodlTypes { get; } = new String2String();
@@ -77,6 +78,11 @@ namespace VirtualInfrastructure
             MethodInfo populate = t.GetMethod("PopulateCsToVmodlMaps", BindingFlags.Public | BindingFlags.Static);
             if (t.Namespace == "VmomiSupport.NamemapSetters" && populate != null) {
                populate.Invoke(null, new object[] { VmodlTypes, VmodlMethods, VmodlEnums });
+            }
+            foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static)) {
+               if (f.FieldType == typeof(MethodName) && f.GetValue(null) != null) {
+                  mMethodNames[((MethodName)f.GetValue(null)).FullName] = (MethodName)f.GetValue(null);
+               }
             }
             Type element = ElementType(t);
             if (element != null && !mArrayOf.ContainsKey(element)) {
@@ -208,6 +214,10 @@ namespace VirtualInfrastructure
          XElement e = new XElement(name, new XAttribute("type", TypeName(t)));
          if (value is ManagedObject) {
             e.Value = ((ManagedObject)value).Id;
+         } else if (value is PropertyPath) {
+            e.Value = ((PropertyPath)value).Path;
+         } else if (value is MethodName) {
+            e.Value = ((MethodName)value).FullName;
          } else if (value is ArrayObject) {
             ArrayObject a = (ArrayObject)value;
             for (int i = 0; i < a.Length; i++) {
@@ -268,6 +278,17 @@ namespace VirtualInfrastructure
          Type t = ResolveType(typeName.Value);
          if (typeof(ManagedObject).IsAssignableFrom(t)) {
             return ManagedObject.Create(t, e.Value, c);
+         }
+         if (t == typeof(PropertyPath)) {
+            return new PropertyPath(null, e.Value);
+         }
+         if (t == typeof(MethodName)) {
+            MethodName m;
+            if (!mMethodNames.TryGetValue(e.Value, out m)) {
+               int dot = e.Value.LastIndexOf('.');
+               m = new MethodName(ResolveType(e.Value.Substring(0, dot)), e.Value.Substring(dot + 1), null);
+            }
+            return m;
          }
          if (typeof(ArrayObject).IsAssignableFrom(t)) {
             List<XElement> items = e.Elements("e").ToList();
