@@ -283,12 +283,7 @@ namespace VirtualInfrastructure
             return new PropertyPath(null, e.Value);
          }
          if (t == typeof(MethodName)) {
-            MethodName m;
-            if (!mMethodNames.TryGetValue(e.Value, out m)) {
-               int dot = e.Value.LastIndexOf('.');
-               m = new MethodName(ResolveType(e.Value.Substring(0, dot)), e.Value.Substring(dot + 1), null);
-            }
-            return m;
+            return mMethodNames[e.Value];
          }
          if (typeof(ArrayObject).IsAssignableFrom(t)) {
             List<XElement> items = e.Elements("e").ToList();
