@@ -562,12 +562,11 @@ public partial class ReflectorMapVpxapiObjects : VirtualInfrastructure.IReflecto
   return ((Vpxapi.NfcCopySpec.NfcFileSpec)src).DiskCopyType;
  }
  /// <summary>
- /// Unlike the other nullable setters, this one casts the boxed value to the plain enum before
- /// wrapping it. A null fieldValue therefore throws NullReferenceException on unboxing instead of
- /// clearing the field, so callers must leave this field unset to mean "no value".
+ /// Like the other nullable setters, this one casts the boxed value to the nullable enum, so a
+ /// null fieldValue clears the field.
  /// </summary>
  private static void Set14__DiskCopyType(object dst, object fieldValue) {
-  ((Vpxapi.NfcCopySpec.NfcFileSpec)dst).DiskCopyType = new System.Nullable<Vpxapi.NfcCopySpec.DiskCopyType>((Vpxapi.NfcCopySpec.DiskCopyType)fieldValue);
+  ((Vpxapi.NfcCopySpec.NfcFileSpec)dst).DiskCopyType = (System.Nullable<Vpxapi.NfcCopySpec.DiskCopyType>)fieldValue;
  }
  private static object Create14() {
   return new Vpxapi.NfcCopySpec.NfcFileSpec();
