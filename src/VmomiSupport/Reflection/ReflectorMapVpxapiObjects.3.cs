@@ -55,14 +55,13 @@ namespace VmomiSupport.Reflection
         }
 
         /// <summary>
-        /// The inner cast unboxes to DasState before the value is wrapped as DasState?. A null
-        /// fieldValue therefore throws NullReferenceException here instead of clearing the field,
-        /// so the serializer must pass a boxed DasState for dasState. Other setters in this class,
-        /// such as vpxaTime and customization, cast straight to a nullable type and do accept null.
+        /// The cast goes straight to DasState?, so a null fieldValue clears the field and a boxed
+        /// DasState sets it. Other setters in this class, such as vpxaTime and customization, also
+        /// cast straight to a nullable type and accept null.
         /// </summary>
         private static void Set30__DasState_(object dst, object fieldValue)
         {
-            ((Vpxapi.DasInfo)dst).DasState_ = (Vpxapi.DasInfo.DasState?)(Vpxapi.DasInfo.DasState)fieldValue;
+            ((Vpxapi.DasInfo)dst).DasState_ = (Vpxapi.DasInfo.DasState?)fieldValue;
         }
 
         private static object Get30__ErrorReason(object src)
