@@ -198,7 +198,7 @@ namespace VmomiSupport.Reflection
       }
       private static void Set52__ConfigStatus(object dst, object fieldValue)
       {
-         ((Vpxapi.HostInfo)dst).ConfigStatus = new Nullable<Vmomi.ManagedEntity.Status>((Vmomi.ManagedEntity.Status)fieldValue);
+         ((Vpxapi.HostInfo)dst).ConfigStatus = (System.Nullable<Vmomi.ManagedEntity.Status>)fieldValue;
       }
       private static object Get52__ConfigIssue(object src)
       {
