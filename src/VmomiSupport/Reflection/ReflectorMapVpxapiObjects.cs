@@ -538,13 +538,12 @@ namespace VmomiSupport.Reflection {
          return ((global::Vpxapi.NfcCopySpec.NfcFileSpec)src).DiskCopyType;
       }
       /// <summary>
-      /// The cast unboxes to DiskCopyType before wrapping, so fieldValue must be a boxed
-      /// DiskCopyType and null throws NullReferenceException. Because the value is wrapped with the
-      /// Nullable constructor, the stored value always has a value. DiskCopyType is a value type,
+      /// The cast unboxes to a nullable DiskCopyType, so fieldValue may be a boxed DiskCopyType,
+      /// which sets the value, or null, which leaves it unset. DiskCopyType is a value type,
       /// since Nullable accepts nothing else.
       /// </summary>
       private static void Set14__DiskCopyType(object dst, object fieldValue) {
-         ((global::Vpxapi.NfcCopySpec.NfcFileSpec)dst).DiskCopyType = new System.Nullable<global::Vpxapi.NfcCopySpec.DiskCopyType>((global::Vpxapi.NfcCopySpec.DiskCopyType)fieldValue);
+         ((global::Vpxapi.NfcCopySpec.NfcFileSpec)dst).DiskCopyType = (System.Nullable<global::Vpxapi.NfcCopySpec.DiskCopyType>)fieldValue;
       }
       private static object Create14() {
          return new global::Vpxapi.NfcCopySpec.NfcFileSpec();
