@@ -398,12 +398,11 @@ namespace VmomiSupport.Reflection {
       }
 
       /// <summary>
-      /// The value is unboxed straight to DasState before it is wrapped, so fieldValue must be a
-      /// boxed DasState. A null fieldValue makes the unboxing throw, so this setter never leaves
-      /// State empty.
+      /// The value is unboxed to a nullable DasState, so a boxed DasState sets State and a null
+      /// fieldValue leaves it empty.
       /// </summary>
       private static void Set108__State(Object dst, Object fieldValue) {
-         ((Vpxapi.DasSpec)dst).State = new Nullable<Vpxapi.DasInfo.DasState>((Vpxapi.DasInfo.DasState)fieldValue);
+         ((Vpxapi.DasSpec)dst).State = (System.Nullable<Vpxapi.DasInfo.DasState>)fieldValue;
       }
 
       private static Object Get108__HostVnic(Object src) {
