@@ -698,12 +698,11 @@ namespace VmomiSupport.Reflection {
          return ((Vpxapi.VmInfo)src).GuestHeartbeatStatus;
       }
       /// <summary>
-      /// GuestHeartbeatStatus and ConfigStatus share the ManagedEntity.Status type. If that type is
-      /// an enum, a null value or a boxed integer of the wrong underlying type will throw on this
-      /// cast.
+      /// GuestHeartbeatStatus and ConfigStatus share the nullable ManagedEntity.Status type, so a
+      /// null value clears the field and a boxed integer of the wrong underlying type throws.
       /// </summary>
       private static void Set51__GuestHeartbeatStatus(object dst, object fieldValue) {
-         ((Vpxapi.VmInfo)dst).GuestHeartbeatStatus = (Vmomi.ManagedEntity.Status)fieldValue;
+         ((Vpxapi.VmInfo)dst).GuestHeartbeatStatus = (Vmomi.ManagedEntity.Status?)fieldValue;
       }
 
       private static object Get51__ConnectedDevicesChanged(object src) {
@@ -730,7 +729,7 @@ namespace VmomiSupport.Reflection {
          return ((Vpxapi.VmInfo)src).ConfigStatus;
       }
       private static void Set51__ConfigStatus(object dst, object fieldValue) {
-         ((Vpxapi.VmInfo)dst).ConfigStatus = (Vmomi.ManagedEntity.Status)fieldValue;
+         ((Vpxapi.VmInfo)dst).ConfigStatus = (Vmomi.ManagedEntity.Status?)fieldValue;
       }
 
    }
