@@ -40,5 +40,24 @@ namespace Vpxapi.Tests
          }
          Assert.Empty(missing);
       }
+
+      [Fact]
+      public void EveryFieldTakesBackWhatItsGetterGivesOnANewObject()
+      {
+         Assembly model = typeof(VpxaService).Assembly;
+         Reflector r = Wire.For(model).Reflector;
+         List<string> refused = new List<string>();
+         foreach (Type t in model.GetTypes().Where(t => r.GetConstructor(t) != null)) {
+            object o = r.GetConstructor(t)();
+            foreach (ReflectorFieldInfo f in r.GetFields(t)) {
+               try {
+                  f.Setter(o, f.Getter(o));
+               } catch (Exception e) {
+                  refused.Add(t + "." + f.Name + ": " + e.GetType().Name);
+               }
+            }
+         }
+         Assert.Empty(refused);
+      }
    }
 }
