@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Job 1: data objects, their defaults and typed arrays.</summary>
+   /// <summary>Data objects, their defaults and typed arrays.</summary>
    public class DataObjectTests
    {
       [Fact]

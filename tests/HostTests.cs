@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Jobs 6, 13, 14, 15, 16 and 20: the host's inventory, state, statistics and services.</summary>
+   /// <summary>The host's inventory, state, statistics and services.</summary>
    public class HostTests
    {
       [Fact]

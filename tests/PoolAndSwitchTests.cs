@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Jobs 17 and 18: resource pools and distributed switches.</summary>
+   /// <summary>Resource pools and distributed switches.</summary>
    public class PoolAndSwitchTests
    {
       [Fact]

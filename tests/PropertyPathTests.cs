@@ -3,7 +3,7 @@ using Meta = VmomiSupport.MetaTypes.Vpxapi;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Job 2: descriptor chains compose the wire names of a path.</summary>
+   /// <summary>Descriptor chains compose the wire names of a path.</summary>
    public class PropertyPathTests
    {
       [Fact]

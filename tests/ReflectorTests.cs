@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Job 4: the reflector map registers every data class the wire carries.</summary>
+   /// <summary>The reflector map registers every data class the wire carries.</summary>
    public class ReflectorTests
    {
       [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Job 5: session and agent configuration through VpxaService, and login failures.</summary>
+   /// <summary>Session and agent configuration through VpxaService, and login failures.</summary>
    public class SessionTests
    {
       [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Jobs 10, 11, 12 and 19: files, tickets, disks and leases, storage I/O control.</summary>
+   /// <summary>Files, tickets, disks and leases, storage I/O control.</summary>
    public class StorageTests
    {
       [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Jobs 7, 8 and 9: machines, their snapshots and fault tolerance.</summary>
+   /// <summary>Machines, their snapshots and fault tolerance.</summary>
    public class VmTests
    {
       private const string Path = "[ds1] web01/web01.vmx";

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Vpxapi.Tests
 {
-   /// <summary>Job 3: the name tables give every name on the wire.</summary>
+   /// <summary>The name tables give every name on the wire.</summary>
    public class WireNameTests
    {
       [Fact]
