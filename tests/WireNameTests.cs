@@ -24,6 +24,10 @@ namespace Vpxapi.Tests
          Assert.Equal("agentShutdown", e.Element("state").Value);
          Assert.Equal("VpxapiDasInfoDasState", e.Element("state").Attribute("type").Value);
          Assert.Equal(DasInfo.DasState.AgentShutdown, ((DasSpec)wire.Read(e)).State);
+
+         XElement ev = XElement.Parse("<e type='VpxapiDasInfoDasEvent'><eventType type='VpxapiDasInfoDasEventDasEventType'>"
+            + "HostDasAgentHealthyEvent</eventType></e>");
+         Assert.Equal("HostDasAgentHealthyEvent", wire.Write("e", wire.Read(ev)).Element("eventType").Value);
       }
    }
 }

@@ -122,7 +122,7 @@ namespace Vpxapi {
          /// EventType defaults to DasHostFailedEvent (value 0) when never assigned; every other
          /// field is Optional and starts null.
          /// </summary>
-         protected Vpxapi.DasInfo.DasEventType mEventType;
+         protected Vpxapi.DasInfo.DasEvent.DasEventType mEventType;
          protected string mEventTypeId;
          protected string mVmCfgUrl;
          protected string mHostName;
@@ -186,7 +186,7 @@ namespace Vpxapi {
                                                                   ));
          }
          [FilteredAs("eventType")]
-         public Vpxapi.DasInfo.DasEventType EventType {
+         public Vpxapi.DasInfo.DasEvent.DasEventType EventType {
             get {
                return this.mEventType;
             }

@@ -169,7 +169,7 @@ namespace VmomiSupport.Reflection
 
         private static void Set33__EventType(object dst, object fieldValue)
         {
-            ((Vpxapi.DasInfo.DasEvent)dst).EventType = (Vpxapi.DasInfo.DasEventType)fieldValue;
+            ((Vpxapi.DasInfo.DasEvent)dst).EventType = (Vpxapi.DasInfo.DasEvent.DasEventType)fieldValue;
         }
 
         private static object Get33__EventTypeId(object src)

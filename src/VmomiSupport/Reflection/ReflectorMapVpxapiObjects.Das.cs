@@ -178,7 +178,7 @@ namespace VmomiSupport.Reflection {
       }
 
       private static void Set105__EventType(object dst, object fieldValue) {
-         ((Vpxapi.DasInfo.DasEvent)dst).EventType = (Vpxapi.DasInfo.DasEventType)fieldValue;
+         ((Vpxapi.DasInfo.DasEvent)dst).EventType = (Vpxapi.DasInfo.DasEvent.DasEventType)fieldValue;
       }
 
       private static object Get105__EventTypeId(object src) {

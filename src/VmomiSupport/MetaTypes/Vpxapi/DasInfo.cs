@@ -230,7 +230,7 @@ namespace VmomiSupport.MetaTypes.Vpxapi {
             public VirtualInfrastructure.PropertyPath EventType {
                 get {
                     return new VirtualInfrastructure.PropertyPath(this._Provider, ((this._Path + this._Resolver) 
-                                    + "eventType"), typeof(global::Vpxapi.DasInfo.DasEventType));
+                                    + "eventType"), typeof(global::Vpxapi.DasInfo.DasEvent.DasEventType));
                 }
             }
             
